@@ -1,0 +1,6 @@
+namespace BelmeZa
+{
+    public interface IVirtualScrollListController
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelmeZa
+{
+    public abstract class ObsoleteComponent : UnityBehaviour
+    {
+        public abstract string Message { get; }
+    }
+}

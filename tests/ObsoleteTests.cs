@@ -1,0 +1,36 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+namespace BelmeZa.Tests
+{
+    public class ObsoleteTests
+    {
+        private class OldItem : IVirtualScrollItemMetaData
+        {
+        }
+
+        private class OldList : AbstractVirtualScrollList<OldItem>
+        {
+        }
+
+        [Fact]
+        public void OldListScriptLoadsAsListComponentAndController()
+        {
+            var list = new GameObject().AddComponent<OldList>();
+            Assert.IsAssignableFrom<IVirtualScrollListComponent>(list);
+            Assert.IsAssignableFrom<IVirtualScrollListController>(list);
+        }
+
+        [Theory]
+        [InlineData(typeof(DefaultScrollBehaviour))]
+        [InlineData(typeof(VirtualScrollListHorizontal))]
+        [InlineData(typeof(VirtualScrollListVertical))]
+        public void MessageEqualsObsoleteText(Type type)
+        {
+            var component = (ObsoleteComponent)Activator.CreateInstance(type);
+            var obsolete = (ObsoleteAttribute)Attribute.GetCustomAttribute(type, typeof(ObsoleteAttribute));
+            Assert.Equal(obsolete.Message, component.Message);
+        }
+    }
+}
