@@ -1,5 +1,6 @@
 // Plain stand-in for the Unity engine, which does not run here: only the members that the scripts and the example call.
 using System;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -11,7 +12,17 @@ namespace UnityEngine
     {
         public T AddComponent<T>() where T : MonoBehaviour
         {
-            return Activator.CreateInstance<T>();
+            T component = Activator.CreateInstance<T>();
+            typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
+            return component;
+        }
+    }
+
+    public static class Debug
+    {
+        public static void LogWarning(object message)
+        {
+            Console.WriteLine(message);
         }
     }
 }

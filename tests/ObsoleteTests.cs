@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -31,6 +32,15 @@ namespace BelmeZa.Tests
             var component = (ObsoleteComponent)Activator.CreateInstance(type);
             var obsolete = (ObsoleteAttribute)Attribute.GetCustomAttribute(type, typeof(ObsoleteAttribute));
             Assert.Equal(obsolete.Message, component.Message);
+        }
+
+        [Fact]
+        public void LoadingObsoleteComponentWarnsWithItsMessage()
+        {
+            var console = new StringWriter();
+            Console.SetOut(console);
+            var component = new GameObject().AddComponent<DefaultScrollBehaviour>();
+            Assert.Equal(component.Message + Environment.NewLine, console.ToString());
         }
     }
 }
